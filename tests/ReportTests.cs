@@ -1,0 +1,54 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using CrystalDecisions.CrystalReports.Engine;
+using Xunit;
+
+namespace EasyCr1.Tests
+{
+    public class ReportTests
+    {
+        [Theory]
+        [InlineData(typeof(CrystalReport1))]
+        [InlineData(typeof(CrystalReport10))]
+        [InlineData(typeof(Main1))]
+        public void NamedSectionsAreTheDefinitionsSectionsAtTheirIndexes(Type reportType)
+        {
+            var report = (ReportDocument)Activator.CreateInstance(reportType);
+            var named = reportType.GetProperties().Where(p => p.PropertyType == typeof(Section)).ToList();
+
+            Assert.Equal(named.Select(p => p.Name), report.ReportDefinition.Sections.Select(s => s.Name));
+            foreach (var property in named)
+            {
+                Assert.Same(report.ReportDefinition.Sections[named.IndexOf(property)], property.GetValue(report));
+            }
+        }
+
+        [Fact]
+        public void Main1ParameterIsPmF1OfSub1()
+        {
+            var field = new Main1().Parameter_Sub1rpt_Pm_F1;
+
+            Assert.Equal("Pm_F1", field.Name);
+            Assert.Equal("sub1.rpt", field.ReportName);
+        }
+
+        [Fact]
+        public void CachedReportsCreateTheirOwnReportWithTheirSite()
+        {
+            var container = new Container();
+            var cached = new CachedCrystalReport12();
+            var cachedMain = new CachedMain1();
+            container.Add(cached, "cached");
+            container.Add(cachedMain, "cachedMain");
+
+            var report = cached.CreateReport();
+            var main = cachedMain.CreateReport();
+
+            Assert.IsType<CrystalReport12>(report);
+            Assert.Same(cached.Site, report.Site);
+            Assert.IsType<Main1>(main);
+            Assert.Same(cachedMain.Site, main.Site);
+        }
+    }
+}
