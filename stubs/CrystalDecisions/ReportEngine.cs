@@ -40,8 +40,8 @@ namespace CrystalDecisions.CrystalReports.Engine
             {
                 return;
             }
-            var sections = new ReportDefinition();
-            var fields = new DataDefinition();
+            var definition = new ReportDefinition();
+            var data = new DataDefinition();
             using (var stream = GetType().Assembly.GetManifestResourceStream(ResourceName))
             {
                 if (stream == null)
@@ -55,11 +55,11 @@ namespace CrystalDecisions.CrystalReports.Engine
                     var parts = line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
                     if (parts.Length == 2 && parts[0] == "Section")
                     {
-                        sections.Sections.Add(new Section(parts[1]));
+                        definition.Sections.Add(new Section(parts[1]));
                     }
                     else if (parts.Length == 3 && parts[0] == "ParameterField")
                     {
-                        fields.ParameterFields.Add(new ParameterFieldDefinition(parts[1], parts[2]));
+                        data.ParameterFields.Add(new ParameterFieldDefinition(parts[1], parts[2]));
                     }
                     else if (parts.Length != 0)
                     {
@@ -67,8 +67,8 @@ namespace CrystalDecisions.CrystalReports.Engine
                     }
                 }
             }
-            dataDefinition = fields;
-            reportDefinition = sections;
+            dataDefinition = data;
+            reportDefinition = definition;
         }
     }
 
