@@ -61,10 +61,6 @@ namespace CrystalDecisions.CrystalReports.Engine
                     {
                         data.ParameterFields.Add(new ParameterFieldDefinition(parts[1], parts[2]));
                     }
-                    else if (parts.Length != 0)
-                    {
-                        throw new FormatException(ResourceName + ": " + line);
-                    }
                 }
             }
             dataDefinition = data;
