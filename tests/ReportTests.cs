@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
 using CrystalDecisions.CrystalReports.Engine;
 using Xunit;
 
@@ -49,6 +52,22 @@ namespace EasyCr1.Tests
             Assert.Same(cached.Site, report.Site);
             Assert.IsType<Main1>(main);
             Assert.Same(cachedMain.Site, main.Site);
+        }
+
+        [Fact]
+        public void ReportsConstructedAtOnceDropTheGoneOnesFromTheirList()
+        {
+            var list = (ArrayList)typeof(CachedCrystalReport1).GetField("__ENCList", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
+            for (int round = 0; round < 20; round++)
+            {
+                Parallel.For(0, 1000, i => new CachedCrystalReport1());
+                GC.Collect();
+            }
+            var kept = new CachedCrystalReport1();
+
+            Assert.InRange(list.Count, 1, 4096);
+            Assert.Same(kept, ((WeakReference)list[list.Count - 1]).Target);
         }
     }
 }

@@ -6,7 +6,7 @@ namespace EasyCr1
     public class CachedCrystalReport1 : global::System.ComponentModel.Component, global::CrystalDecisions.ReportSource.ICachedReport
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CachedCrystalReport1() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CachedCrystalReport1() { WeakReferenceList.Add(__ENCList, this); }
 
         virtual public bool IsCacheable
         {

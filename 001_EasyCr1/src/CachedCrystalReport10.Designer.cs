@@ -6,7 +6,7 @@ namespace EasyCr1
     public class CachedCrystalReport10 : global::System.ComponentModel.Component, global::CrystalDecisions.ReportSource.ICachedReport
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CachedCrystalReport10() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CachedCrystalReport10() { WeakReferenceList.Add(__ENCList, this); }
 
         virtual public bool IsCacheable
         {

@@ -6,7 +6,7 @@ namespace EasyCr1
     public class CachedCrystalReport12 : global::System.ComponentModel.Component, global::CrystalDecisions.ReportSource.ICachedReport
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CachedCrystalReport12() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CachedCrystalReport12() { WeakReferenceList.Add(__ENCList, this); }
 
         virtual public bool IsCacheable
         {

@@ -5,7 +5,7 @@ namespace EasyCr1
     public class CrystalReport1 : global::CrystalDecisions.CrystalReports.Engine.ReportClass
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CrystalReport1() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CrystalReport1() { WeakReferenceList.Add(__ENCList, this); }
 
         public override string ResourceName
         {
@@ -78,7 +78,7 @@ namespace EasyCr1
     public class CrystalReport10 : global::CrystalDecisions.CrystalReports.Engine.ReportClass
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CrystalReport10() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CrystalReport10() { WeakReferenceList.Add(__ENCList, this); }
 
         public override string ResourceName
         {
@@ -135,7 +135,7 @@ namespace EasyCr1
     public class CrystalReport11 : global::CrystalDecisions.CrystalReports.Engine.ReportClass
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CrystalReport11() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CrystalReport11() { WeakReferenceList.Add(__ENCList, this); }
 
         public override string ResourceName
         {
@@ -192,7 +192,7 @@ namespace EasyCr1
     public class CrystalReport12 : global::CrystalDecisions.CrystalReports.Engine.ReportClass
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CrystalReport12() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CrystalReport12() { WeakReferenceList.Add(__ENCList, this); }
 
         public override string ResourceName
         {
@@ -265,7 +265,7 @@ namespace EasyCr1
     public class CrystalReport13 : global::CrystalDecisions.CrystalReports.Engine.ReportClass
     {
         private static System.Collections.ArrayList __ENCList = new System.Collections.ArrayList();
-        public CrystalReport13() { __ENCList.Add(new global::System.WeakReference(this)); }
+        public CrystalReport13() { WeakReferenceList.Add(__ENCList, this); }
 
         public override string ResourceName
         {
