@@ -23,7 +23,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -31,7 +31,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -39,7 +39,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupHeaderSection1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -47,7 +47,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -55,7 +55,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -63,7 +63,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -71,7 +71,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
     }
@@ -96,7 +96,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -104,7 +104,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -112,7 +112,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -120,7 +120,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -128,7 +128,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
     }
@@ -153,7 +153,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -161,7 +161,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -169,7 +169,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -177,7 +177,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -185,7 +185,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
     }
@@ -210,7 +210,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -218,7 +218,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -226,7 +226,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupHeaderSection1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -234,7 +234,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -242,7 +242,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section GroupFooterSection1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -250,7 +250,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -258,7 +258,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
     }
@@ -283,7 +283,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -291,7 +291,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -299,7 +299,7 @@ namespace EasyCr1
         [global::System.ComponentModel.Browsable(false)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -307,7 +307,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -315,7 +315,7 @@ namespace EasyCr1
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
         public global::CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((global::CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
     }

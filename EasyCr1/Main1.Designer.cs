@@ -122,7 +122,7 @@ namespace EasyCr1
         {
             get
             {
-                return ((IParameterField)(this.DataDefinition.ParameterFields[0]));
+                return this.DataDefinition.ParameterFields[0];
             }
         }
     }
