@@ -132,8 +132,7 @@ namespace EasyCr1.My {
                         return new T();
                     }
                     catch (global::System.Reflection.TargetInvocationException ex) when (RecordProjectError(ex) && ex.InnerException != null) {
-                        string BuildUpon = Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-                        throw new System.InvalidOperationException(BuildUpon, ex.InnerException);
+                        throw new System.InvalidOperationException(Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
                     }
                     finally {
                         m_FormBeingCreated.Remove(typeof(T));
